@@ -1,4 +1,4 @@
-namespace IBM.Privaro.ReqPro7
+namespace IBM.Rational.ReqPro7
 {
     using System;
     using System.Collections;

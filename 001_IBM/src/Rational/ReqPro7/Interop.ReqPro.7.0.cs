@@ -279,5 +279,11 @@ namespace IBM.Rational.ReqPro7
         [System.Runtime.InteropServices.DispIdAttribute(0x60030061)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IBM.Rational.ReqPro7.Properties GetCurrentProjectUsers([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sRQSPath);
+        
+        /// <summary>
+        /// Attached and detached through __Application_EventProvider, which the runtime joins to
+        /// this event by the ComEventInterface attribute of __Application_Event.
+        /// </summary>
+        public virtual extern event IBM.Rational.ReqPro7.__Application_ActionEventHandler Action;
     }
 }

@@ -101,7 +101,7 @@ namespace IBM.Rational.ReqPro7
     public virtual extern void Delete();
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809457)]
-    public virtual extern void DeleteRequirementHierarchy([In] enumRequirementDeleteFlags eDeleteFlag = enumRequirementDeleteFlags.eReqDelFlag_Empty, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vNewParentLookupValue, [In] enumRequirementLookups vNewParentLookupType = enumRequirementLookups.eReqLookup_Key);
+    public virtual extern void DeleteRequirementHierarchy([In, Optional, DefaultParameterValue(enumRequirementDeleteFlags.eReqDelFlag_Empty)] enumRequirementDeleteFlags eDeleteFlag, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vNewParentLookupValue, [In] enumRequirementLookups vNewParentLookupType = enumRequirementLookups.eReqLookup_Key);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809459)]
     [return: MarshalAs(UnmanagedType.IDispatch)]

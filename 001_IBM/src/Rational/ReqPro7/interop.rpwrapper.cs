@@ -185,11 +185,11 @@ namespace IBM.Rational.ReqPro7
         public virtual extern void MoveNext();
         
         /// <summary>
-        /// With no arguments, this refreshes with the eNone weight and bRefreshAll set to false.
+        /// With no arguments, this refreshes with the raw weight -1 and bRefreshAll set to false.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809463)]
-        public virtual extern void Refresh(            [In] enumPackageWeights eWeight = enumPackageWeights.eNone, 
+        public virtual extern void Refresh(            [In] enumPackageWeights eWeight = (enumPackageWeights)(-1), 
                                                                      [In] bool bRefreshAll = false);
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace IBM.Rational.ReqPro7
         extern object _iPackage.KeyList([In] enumElementTypes eType);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void _iPackage.Refresh(            [In] enumPackageWeights eWeight = enumPackageWeights.eNone, 
+        extern void _iPackage.Refresh(            [In] enumPackageWeights eWeight = (enumPackageWeights)(-1), 
                                                        [In] bool bRefreshAll = false);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
