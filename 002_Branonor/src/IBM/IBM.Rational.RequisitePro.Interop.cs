@@ -3,6 +3,9 @@
 namespace IBM {
     namespace Rational {
         namespace RequisitePro {
+            // Requirements, RootPackage, Relationship, ReqType, User, Document, Relationships and AttrValue
+            // are the interop library's types; the types declared below take precedence over it.
+            using IBM.Rational.ReqPro7;
             
             
             /// <summary>
