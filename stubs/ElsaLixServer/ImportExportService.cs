@@ -1003,22 +1003,24 @@ namespace ElsaLixServer
             lock (Store.Gate) return ProjectMappings(dataSyncSystemId).Where(m => m.ArtifactFieldId == artifactFieldId).ToArray();
         }
 
+        /// <summary>The mapping of the custom property itself, the one of no artifact; its values' mappings name one.</summary>
         [WebMethod(EnableSession = true)]
         public RemoteDataMapping DataMapping_RetrieveCustomPropertyMapping(int dataSyncSystemId, int artifactTypeId, int customPropertyId)
         {
             lock (Store.Gate)
             {
-                RemoteDataMapping mapping = ProjectMappings(dataSyncSystemId).FirstOrDefault(m => m.ArtifactTypeId == artifactTypeId && m.CustomPropertyId == customPropertyId);
+                RemoteDataMapping mapping = ProjectMappings(dataSyncSystemId).FirstOrDefault(m => m.ArtifactTypeId == artifactTypeId && m.CustomPropertyId == customPropertyId && m.ArtifactId == 0);
                 if (mapping == null)
                     throw Store.Fault("The data-sync system does not map custom property " + customPropertyId + ".");
                 return mapping;
             }
         }
 
+        /// <summary>The mappings of the custom property's values on artifacts.</summary>
         [WebMethod(EnableSession = true)]
         public RemoteDataMapping[] DataMapping_RetrieveCustomPropertyValueMappings(int dataSyncSystemId, int artifactTypeId, int customPropertyId)
         {
-            lock (Store.Gate) return ProjectMappings(dataSyncSystemId).Where(m => m.ArtifactTypeId == artifactTypeId && m.CustomPropertyId == customPropertyId).ToArray();
+            lock (Store.Gate) return ProjectMappings(dataSyncSystemId).Where(m => m.ArtifactTypeId == artifactTypeId && m.CustomPropertyId == customPropertyId && m.ArtifactId != 0).ToArray();
         }
 
         /// <summary>One mapping for each project that has artifact mappings in the data-sync system.</summary>

@@ -79,15 +79,13 @@ namespace ElsaLixServer
                 }
                 response.ContentLength64 = output.Length;
                 response.OutputStream.Write(output, 0, output.Length);
+                response.Close();
             }
             catch (Exception e)
             {
-                Console.Error.WriteLine(e);
-                response.StatusCode = 500;
-            }
-            finally
-            {
-                response.Close();
+                // The client went away (a cancelled call) or the request broke: drop the connection.
+                Console.Error.WriteLine(e.Message);
+                response.Abort();
             }
         }
     }
