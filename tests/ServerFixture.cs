@@ -30,6 +30,9 @@ namespace Tests
             string line = server.StandardOutput.ReadLine();
             if (line == null || !line.StartsWith("Listening on "))
                 throw new InvalidOperationException("The stand-in server did not start: " + line + server.StandardError.ReadToEnd());
+            // Drain the server's error output so that a full pipe never stalls it.
+            server.ErrorDataReceived += (sender, e) => { };
+            server.BeginErrorReadLine();
             BaseUrl = "http://127.0.0.1:" + port + "/ElsaLix/Services/";
         }
 
