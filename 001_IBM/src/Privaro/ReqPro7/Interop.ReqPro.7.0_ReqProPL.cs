@@ -59,11 +59,10 @@ namespace IBM.Rational.ReqPro7
 		bool IsBOF { [DispId(1745027087), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		/// <summary>
-		/// Typed as Document although this is a view collection; keep the declared type, since the
-		/// marshaler casts to it.
+		/// The view at the cursor; the marshaler casts the returned object to this type.
 		/// </summary>
 		[DispId(1745027086)]
-		Document ItemCurrent { [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		View ItemCurrent { [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// The get and set share one dispatch id and are declared as raw accessors. The setter
