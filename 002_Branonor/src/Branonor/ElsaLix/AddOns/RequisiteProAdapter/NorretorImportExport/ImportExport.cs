@@ -1,602 +1,744 @@
-#pragma warning disable 1591
-
 namespace Branonor.ElsaLix.AddOns.RequisiteProAdapter.NorretorImportExport {
-    using System;
+    using System.Diagnostics;
     using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
     
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.branonor.com/ElsaLix/Services/v2.2/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteArtifact))]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private System.Threading.SendOrPostCallback Project_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_AddCustomListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_AddCustomListValueOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_RetrieveCustomPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Project_SaveCustomPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Document_AddFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Document_AddUrlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback User_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveNewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveResolutionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddResolutionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddSeverityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddStatusOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_AddPriorityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrievePrioritiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveSeveritiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveTypesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Incident_RetrieveStatusesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_AddTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_RemoveTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Release_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_Create1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_Create2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_AddTestCoverageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RemoveTestCoverageOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Requirement_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_RetrieveByTestSetIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_CreateParameterTokenOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCase_AddParameterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_CreateLinkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestStep_RetrieveByTestCaseIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_CreateFromTestCasesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_CreateFromTestSetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RecordAutomated1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_RecordAutomated2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestRun_SaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_CreateFolderOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_AddTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestSet_RemoveTestMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveNewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_RetrieveByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Task_CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveFieldValueMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveCustomPropertyMappingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveCustomPropertyValueMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveProjectMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveUserMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_AddUserMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RetrieveArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_AddArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DataMapping_RemoveArtifactMappingsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CustomProperty_RetrieveProjectPropertiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetServerDateTimeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetWebServerUrlOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback System_GetProductNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_AuthenticateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_DisconnectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Connection_ConnectToProjectOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_SaveCustomProperties", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void Project_SaveCustomProperties(int artifactTypeId, RemoteProjectCustomProperty[] remoteProjectCustomProperties) {
-            this.Invoke("Project_SaveCustomProperties", new object[] {
-                        artifactTypeId,
-                        remoteProjectCustomProperties});
+        public ImportExport() {
+            this.Url = "http://localhost/ElsaLix/Services/v2_2/ImportExport.asmx";
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginProject_SaveCustomProperties(int artifactTypeId, RemoteProjectCustomProperty[] remoteProjectCustomProperties, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Project_SaveCustomProperties", new object[] {
-                        artifactTypeId,
-                        remoteProjectCustomProperties}, callback, asyncState);
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
         }
         
         /// <remarks/>
-        public void EndProject_SaveCustomProperties(System.IAsyncResult asyncResult) {
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        public event Project_CreateCompletedEventHandler Project_CreateCompleted;
+        
+        /// <remarks/>
+        public event Project_DeleteCompletedEventHandler Project_DeleteCompleted;
+        
+        /// <remarks/>
+        public event Project_RetrieveCompletedEventHandler Project_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event Project_RetrieveByIdCompletedEventHandler Project_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Project_AddCustomListCompletedEventHandler Project_AddCustomListCompleted;
+        
+        /// <remarks/>
+        public event Project_AddCustomListValueCompletedEventHandler Project_AddCustomListValueCompleted;
+        
+        /// <remarks/>
+        public event Project_RetrieveCustomPropertiesCompletedEventHandler Project_RetrieveCustomPropertiesCompleted;
+        
+        /// <remarks/>
+        public event Project_SaveCustomPropertiesCompletedEventHandler Project_SaveCustomPropertiesCompleted;
+        
+        /// <remarks/>
+        public event Document_AddFileCompletedEventHandler Document_AddFileCompleted;
+        
+        /// <remarks/>
+        public event Document_AddUrlCompletedEventHandler Document_AddUrlCompleted;
+        
+        /// <remarks/>
+        public event User_CreateCompletedEventHandler User_CreateCompleted;
+        
+        /// <remarks/>
+        public event User_RetrieveByIdCompletedEventHandler User_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveNewCompletedEventHandler Incident_RetrieveNewCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveResolutionsCompletedEventHandler Incident_RetrieveResolutionsCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddResolutionsCompletedEventHandler Incident_AddResolutionsCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveByIdCompletedEventHandler Incident_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Incident_UpdateCompletedEventHandler Incident_UpdateCompleted;
+        
+        /// <remarks/>
+        public event Incident_CreateCompletedEventHandler Incident_CreateCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddSeverityCompletedEventHandler Incident_AddSeverityCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddTypeCompletedEventHandler Incident_AddTypeCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddStatusCompletedEventHandler Incident_AddStatusCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddPriorityCompletedEventHandler Incident_AddPriorityCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrievePrioritiesCompletedEventHandler Incident_RetrievePrioritiesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveSeveritiesCompletedEventHandler Incident_RetrieveSeveritiesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveTypesCompletedEventHandler Incident_RetrieveTypesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveStatusesCompletedEventHandler Incident_RetrieveStatusesCompleted;
+        
+        /// <remarks/>
+        public event Release_RetrieveCompletedEventHandler Release_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event Release_RetrieveByIdCompletedEventHandler Release_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Release_UpdateCompletedEventHandler Release_UpdateCompleted;
+        
+        /// <remarks/>
+        public event Release_AddTestMappingCompletedEventHandler Release_AddTestMappingCompleted;
+        
+        /// <remarks/>
+        public event Release_RemoveTestMappingCompletedEventHandler Release_RemoveTestMappingCompleted;
+        
+        /// <remarks/>
+        public event Release_CreateCompletedEventHandler Release_CreateCompleted;
+        
+        /// <remarks/>
+        public event Requirement_Create1CompletedEventHandler Requirement_Create1Completed;
+        
+        /// <remarks/>
+        public event Requirement_Create2CompletedEventHandler Requirement_Create2Completed;
+        
+        /// <remarks/>
+        public event Requirement_AddTestCoverageCompletedEventHandler Requirement_AddTestCoverageCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RemoveTestCoverageCompletedEventHandler Requirement_RemoveTestCoverageCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RetrieveByIdCompletedEventHandler Requirement_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Requirement_UpdateCompletedEventHandler Requirement_UpdateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateFolderCompletedEventHandler TestCase_CreateFolderCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateCompletedEventHandler TestCase_CreateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveByIdCompletedEventHandler TestCase_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveByTestSetIdCompletedEventHandler TestCase_RetrieveByTestSetIdCompleted;
+        
+        /// <remarks/>
+        public event TestCase_UpdateCompletedEventHandler TestCase_UpdateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateParameterTokenCompletedEventHandler TestCase_CreateParameterTokenCompleted;
+        
+        /// <remarks/>
+        public event TestCase_AddParameterCompletedEventHandler TestCase_AddParameterCompleted;
+        
+        /// <remarks/>
+        public event TestStep_CreateCompletedEventHandler TestStep_CreateCompleted;
+        
+        /// <remarks/>
+        public event TestStep_CreateLinkCompletedEventHandler TestStep_CreateLinkCompleted;
+        
+        /// <remarks/>
+        public event TestStep_RetrieveByTestCaseIdCompletedEventHandler TestStep_RetrieveByTestCaseIdCompleted;
+        
+        /// <remarks/>
+        public event TestRun_CreateFromTestCasesCompletedEventHandler TestRun_CreateFromTestCasesCompleted;
+        
+        /// <remarks/>
+        public event TestRun_CreateFromTestSetCompletedEventHandler TestRun_CreateFromTestSetCompleted;
+        
+        /// <remarks/>
+        public event TestRun_RetrieveByIdCompletedEventHandler TestRun_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event TestRun_RecordAutomated1CompletedEventHandler TestRun_RecordAutomated1Completed;
+        
+        /// <remarks/>
+        public event TestRun_RecordAutomated2CompletedEventHandler TestRun_RecordAutomated2Completed;
+        
+        /// <remarks/>
+        public event TestRun_SaveCompletedEventHandler TestRun_SaveCompleted;
+        
+        /// <remarks/>
+        public event TestSet_CreateFolderCompletedEventHandler TestSet_CreateFolderCompleted;
+        
+        /// <remarks/>
+        public event TestSet_CreateCompletedEventHandler TestSet_CreateCompleted;
+        
+        /// <remarks/>
+        public event TestSet_RetrieveByIdCompletedEventHandler TestSet_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event TestSet_UpdateCompletedEventHandler TestSet_UpdateCompleted;
+        
+        /// <remarks/>
+        public event TestSet_AddTestMappingCompletedEventHandler TestSet_AddTestMappingCompleted;
+        
+        /// <remarks/>
+        public event TestSet_RemoveTestMappingCompletedEventHandler TestSet_RemoveTestMappingCompleted;
+        
+        /// <remarks/>
+        public event Task_RetrieveNewCompletedEventHandler Task_RetrieveNewCompleted;
+        
+        /// <remarks/>
+        public event Task_RetrieveByIdCompletedEventHandler Task_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Task_UpdateCompletedEventHandler Task_UpdateCompleted;
+        
+        /// <remarks/>
+        public event Task_CreateCompletedEventHandler Task_CreateCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveFieldValueMappingsCompletedEventHandler DataMapping_RetrieveFieldValueMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler DataMapping_RetrieveCustomPropertyMappingCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventHandler DataMapping_RetrieveCustomPropertyValueMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveProjectMappingsCompletedEventHandler DataMapping_RetrieveProjectMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveUserMappingsCompletedEventHandler DataMapping_RetrieveUserMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_AddUserMappingsCompletedEventHandler DataMapping_AddUserMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RetrieveArtifactMappingsCompletedEventHandler DataMapping_RetrieveArtifactMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_AddArtifactMappingsCompletedEventHandler DataMapping_AddArtifactMappingsCompleted;
+        
+        /// <remarks/>
+        public event DataMapping_RemoveArtifactMappingsCompletedEventHandler DataMapping_RemoveArtifactMappingsCompleted;
+        
+        /// <remarks/>
+        public event CustomProperty_RetrieveProjectPropertiesCompletedEventHandler CustomProperty_RetrieveProjectPropertiesCompleted;
+        
+        /// <remarks/>
+        public event System_GetServerDateTimeCompletedEventHandler System_GetServerDateTimeCompleted;
+        
+        /// <remarks/>
+        public event System_GetWebServerUrlCompletedEventHandler System_GetWebServerUrlCompleted;
+        
+        /// <remarks/>
+        public event System_GetProductNameCompletedEventHandler System_GetProductNameCompleted;
+        
+        /// <remarks/>
+        public event Connection_AuthenticateCompletedEventHandler Connection_AuthenticateCompleted;
+        
+        /// <remarks/>
+        public event Connection_DisconnectCompletedEventHandler Connection_DisconnectCompleted;
+        
+        /// <remarks/>
+        public event Connection_ConnectToProjectCompletedEventHandler Connection_ConnectToProjectCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_Create", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteProject Project_Create(RemoteProject remoteProject, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> existingProjectId) {
+            object[] results = this.Invoke("Project_Create", new object[] {
+                        remoteProject,
+                        existingProjectId});
+            return ((RemoteProject)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginProject_Create(RemoteProject remoteProject, System.Nullable<int> existingProjectId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_Create", new object[] {
+                        remoteProject,
+                        existingProjectId}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public RemoteProject EndProject_Create(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RemoteProject)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Project_CreateAsync(RemoteProject remoteProject, System.Nullable<int> existingProjectId) {
+            this.Project_CreateAsync(remoteProject, existingProjectId, null);
+        }
+        
+        /// <remarks/>
+        public void Project_CreateAsync(RemoteProject remoteProject, System.Nullable<int> existingProjectId, object userState) {
+            if ((this.Project_CreateOperationCompleted == null)) {
+                this.Project_CreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_CreateOperationCompleted);
+            }
+            this.InvokeAsync("Project_Create", new object[] {
+                        remoteProject,
+                        existingProjectId}, this.Project_CreateOperationCompleted, userState);
+        }
+        
+        private void OnProject_CreateOperationCompleted(object arg) {
+            if ((this.Project_CreateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Project_CreateCompleted(this, new Project_CreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_Delete", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Project_Delete(int projectId) {
+            this.Invoke("Project_Delete", new object[] {
+                        projectId});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginProject_Delete(int projectId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_Delete", new object[] {
+                        projectId}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndProject_Delete(System.IAsyncResult asyncResult) {
             this.EndInvoke(asyncResult);
         }
         
         /// <remarks/>
-        public void Project_SaveCustomPropertiesAsync(int artifactTypeId, RemoteProjectCustomProperty[] remoteProjectCustomProperties) {
-            this.Project_SaveCustomPropertiesAsync(artifactTypeId, remoteProjectCustomProperties, null);
+        public void Project_DeleteAsync(int projectId) {
+            this.Project_DeleteAsync(projectId, null);
         }
         
         /// <remarks/>
-        public void Project_SaveCustomPropertiesAsync(int artifactTypeId, RemoteProjectCustomProperty[] remoteProjectCustomProperties, object userState) {
-            if ((this.Project_SaveCustomPropertiesOperationCompleted == null)) {
-                this.Project_SaveCustomPropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_SaveCustomPropertiesOperationCompleted);
+        public void Project_DeleteAsync(int projectId, object userState) {
+            if ((this.Project_DeleteOperationCompleted == null)) {
+                this.Project_DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_DeleteOperationCompleted);
             }
-            this.InvokeAsync("Project_SaveCustomProperties", new object[] {
-                        artifactTypeId,
-                        remoteProjectCustomProperties}, this.Project_SaveCustomPropertiesOperationCompleted, userState);
+            this.InvokeAsync("Project_Delete", new object[] {
+                        projectId}, this.Project_DeleteOperationCompleted, userState);
         }
         
-        private void OnProject_SaveCustomPropertiesOperationCompleted(object arg) {
-            if ((this.Project_SaveCustomPropertiesCompleted != null)) {
+        private void OnProject_DeleteOperationCompleted(object arg) {
+            if ((this.Project_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Project_SaveCustomPropertiesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Document_AddFile", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteDocument Document_AddFile(RemoteDocument remoteDocument, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] binaryData) {
-            object[] results = this.Invoke("Document_AddFile", new object[] {
-                        remoteDocument,
-                        binaryData});
-            return ((RemoteDocument)(results[0]));
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_Retrieve", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteProject[] Project_Retrieve() {
+            object[] results = this.Invoke("Project_Retrieve", new object[0]);
+            return ((RemoteProject[])(results[0]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginDocument_AddFile(RemoteDocument remoteDocument, byte[] binaryData, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Document_AddFile", new object[] {
-                        remoteDocument,
-                        binaryData}, callback, asyncState);
+        public System.IAsyncResult BeginProject_Retrieve(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_Retrieve", new object[0], callback, asyncState);
         }
         
         /// <remarks/>
-        public RemoteDocument EndDocument_AddFile(System.IAsyncResult asyncResult) {
+        public RemoteProject[] EndProject_Retrieve(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteDocument)(results[0]));
+            return ((RemoteProject[])(results[0]));
         }
         
         /// <remarks/>
-        public void Document_AddFileAsync(RemoteDocument remoteDocument, byte[] binaryData) {
-            this.Document_AddFileAsync(remoteDocument, binaryData, null);
+        public void Project_RetrieveAsync() {
+            this.Project_RetrieveAsync(null);
         }
         
         /// <remarks/>
-        public void Document_AddFileAsync(RemoteDocument remoteDocument, byte[] binaryData, object userState) {
-            if ((this.Document_AddFileOperationCompleted == null)) {
-                this.Document_AddFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDocument_AddFileOperationCompleted);
+        public void Project_RetrieveAsync(object userState) {
+            if ((this.Project_RetrieveOperationCompleted == null)) {
+                this.Project_RetrieveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_RetrieveOperationCompleted);
             }
-            this.InvokeAsync("Document_AddFile", new object[] {
-                        remoteDocument,
-                        binaryData}, this.Document_AddFileOperationCompleted, userState);
+            this.InvokeAsync("Project_Retrieve", new object[0], this.Project_RetrieveOperationCompleted, userState);
         }
         
-        private void OnDocument_AddFileOperationCompleted(object arg) {
-            if ((this.Document_AddFileCompleted != null)) {
+        private void OnProject_RetrieveOperationCompleted(object arg) {
+            if ((this.Project_RetrieveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Document_AddFileCompleted(this, new Document_AddFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_RetrieveCompleted(this, new Project_RetrieveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Document_AddUrl", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteDocument Document_AddUrl(RemoteDocument remoteDocument) {
-            object[] results = this.Invoke("Document_AddUrl", new object[] {
-                        remoteDocument});
-            return ((RemoteDocument)(results[0]));
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_RetrieveById", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteProject Project_RetrieveById(int projectId) {
+            object[] results = this.Invoke("Project_RetrieveById", new object[] {
+                        projectId});
+            return ((RemoteProject)(results[0]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginDocument_AddUrl(RemoteDocument remoteDocument, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Document_AddUrl", new object[] {
-                        remoteDocument}, callback, asyncState);
+        public System.IAsyncResult BeginProject_RetrieveById(int projectId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_RetrieveById", new object[] {
+                        projectId}, callback, asyncState);
         }
         
         /// <remarks/>
-        public RemoteDocument EndDocument_AddUrl(System.IAsyncResult asyncResult) {
+        public RemoteProject EndProject_RetrieveById(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteDocument)(results[0]));
+            return ((RemoteProject)(results[0]));
         }
         
         /// <remarks/>
-        public void Document_AddUrlAsync(RemoteDocument remoteDocument) {
-            this.Document_AddUrlAsync(remoteDocument, null);
+        public void Project_RetrieveByIdAsync(int projectId) {
+            this.Project_RetrieveByIdAsync(projectId, null);
         }
         
         /// <remarks/>
-        public void Document_AddUrlAsync(RemoteDocument remoteDocument, object userState) {
-            if ((this.Document_AddUrlOperationCompleted == null)) {
-                this.Document_AddUrlOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDocument_AddUrlOperationCompleted);
+        public void Project_RetrieveByIdAsync(int projectId, object userState) {
+            if ((this.Project_RetrieveByIdOperationCompleted == null)) {
+                this.Project_RetrieveByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_RetrieveByIdOperationCompleted);
             }
-            this.InvokeAsync("Document_AddUrl", new object[] {
-                        remoteDocument}, this.Document_AddUrlOperationCompleted, userState);
+            this.InvokeAsync("Project_RetrieveById", new object[] {
+                        projectId}, this.Project_RetrieveByIdOperationCompleted, userState);
         }
         
-        private void OnDocument_AddUrlOperationCompleted(object arg) {
-            if ((this.Document_AddUrlCompleted != null)) {
+        private void OnProject_RetrieveByIdOperationCompleted(object arg) {
+            if ((this.Project_RetrieveByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Document_AddUrlCompleted(this, new Document_AddUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_RetrieveByIdCompleted(this, new Project_RetrieveByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/User_Create", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteUser User_Create(RemoteUser remoteUser, int projectRoleId) {
-            object[] results = this.Invoke("User_Create", new object[] {
-                        remoteUser,
-                        projectRoleId});
-            return ((RemoteUser)(results[0]));
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_AddCustomList", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteCustomList Project_AddCustomList(RemoteCustomList remoteCustomList) {
+            object[] results = this.Invoke("Project_AddCustomList", new object[] {
+                        remoteCustomList});
+            return ((RemoteCustomList)(results[0]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginUser_Create(RemoteUser remoteUser, int projectRoleId, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("User_Create", new object[] {
-                        remoteUser,
-                        projectRoleId}, callback, asyncState);
+        public System.IAsyncResult BeginProject_AddCustomList(RemoteCustomList remoteCustomList, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_AddCustomList", new object[] {
+                        remoteCustomList}, callback, asyncState);
         }
         
         /// <remarks/>
-        public RemoteUser EndUser_Create(System.IAsyncResult asyncResult) {
+        public RemoteCustomList EndProject_AddCustomList(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteUser)(results[0]));
+            return ((RemoteCustomList)(results[0]));
         }
         
         /// <remarks/>
-        public void User_CreateAsync(RemoteUser remoteUser, int projectRoleId) {
-            this.User_CreateAsync(remoteUser, projectRoleId, null);
+        public void Project_AddCustomListAsync(RemoteCustomList remoteCustomList) {
+            this.Project_AddCustomListAsync(remoteCustomList, null);
         }
         
         /// <remarks/>
-        public void User_CreateAsync(RemoteUser remoteUser, int projectRoleId, object userState) {
-            if ((this.User_CreateOperationCompleted == null)) {
-                this.User_CreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUser_CreateOperationCompleted);
+        public void Project_AddCustomListAsync(RemoteCustomList remoteCustomList, object userState) {
+            if ((this.Project_AddCustomListOperationCompleted == null)) {
+                this.Project_AddCustomListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_AddCustomListOperationCompleted);
             }
-            this.InvokeAsync("User_Create", new object[] {
-                        remoteUser,
-                        projectRoleId}, this.User_CreateOperationCompleted, userState);
+            this.InvokeAsync("Project_AddCustomList", new object[] {
+                        remoteCustomList}, this.Project_AddCustomListOperationCompleted, userState);
         }
         
-        private void OnUser_CreateOperationCompleted(object arg) {
-            if ((this.User_CreateCompleted != null)) {
+        private void OnProject_AddCustomListOperationCompleted(object arg) {
+            if ((this.Project_AddCustomListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.User_CreateCompleted(this, new User_CreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_AddCustomListCompleted(this, new Project_AddCustomListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/User_RetrieveById", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteUser User_RetrieveById(int userId) {
-            object[] results = this.Invoke("User_RetrieveById", new object[] {
-                        userId});
-            return ((RemoteUser)(results[0]));
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_AddCustomListValue", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteCustomListValue Project_AddCustomListValue(RemoteCustomListValue remoteCustomListValue) {
+            object[] results = this.Invoke("Project_AddCustomListValue", new object[] {
+                        remoteCustomListValue});
+            return ((RemoteCustomListValue)(results[0]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginUser_RetrieveById(int userId, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("User_RetrieveById", new object[] {
-                        userId}, callback, asyncState);
+        public System.IAsyncResult BeginProject_AddCustomListValue(RemoteCustomListValue remoteCustomListValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_AddCustomListValue", new object[] {
+                        remoteCustomListValue}, callback, asyncState);
         }
         
         /// <remarks/>
-        public RemoteUser EndUser_RetrieveById(System.IAsyncResult asyncResult) {
+        public RemoteCustomListValue EndProject_AddCustomListValue(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteUser)(results[0]));
+            return ((RemoteCustomListValue)(results[0]));
         }
         
         /// <remarks/>
-        public void User_RetrieveByIdAsync(int userId) {
-            this.User_RetrieveByIdAsync(userId, null);
+        public void Project_AddCustomListValueAsync(RemoteCustomListValue remoteCustomListValue) {
+            this.Project_AddCustomListValueAsync(remoteCustomListValue, null);
         }
         
         /// <remarks/>
-        public void User_RetrieveByIdAsync(int userId, object userState) {
-            if ((this.User_RetrieveByIdOperationCompleted == null)) {
-                this.User_RetrieveByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUser_RetrieveByIdOperationCompleted);
+        public void Project_AddCustomListValueAsync(RemoteCustomListValue remoteCustomListValue, object userState) {
+            if ((this.Project_AddCustomListValueOperationCompleted == null)) {
+                this.Project_AddCustomListValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_AddCustomListValueOperationCompleted);
             }
-            this.InvokeAsync("User_RetrieveById", new object[] {
-                        userId}, this.User_RetrieveByIdOperationCompleted, userState);
+            this.InvokeAsync("Project_AddCustomListValue", new object[] {
+                        remoteCustomListValue}, this.Project_AddCustomListValueOperationCompleted, userState);
         }
         
-        private void OnUser_RetrieveByIdOperationCompleted(object arg) {
-            if ((this.User_RetrieveByIdCompleted != null)) {
+        private void OnProject_AddCustomListValueOperationCompleted(object arg) {
+            if ((this.Project_AddCustomListValueCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.User_RetrieveByIdCompleted(this, new User_RetrieveByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_AddCustomListValueCompleted(this, new Project_AddCustomListValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_RetrieveNew", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncident[] Incident_RetrieveNew(System.DateTime creationDate) {
-            object[] results = this.Invoke("Incident_RetrieveNew", new object[] {
-                        creationDate});
-            return ((RemoteIncident[])(results[0]));
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Project_RetrieveCustomProperties" +
+            "", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteProjectCustomProperty[] Project_RetrieveCustomProperties(int artifactTypeId) {
+            object[] results = this.Invoke("Project_RetrieveCustomProperties", new object[] {
+                        artifactTypeId});
+            return ((RemoteProjectCustomProperty[])(results[0]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginIncident_RetrieveNew(System.DateTime creationDate, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_RetrieveNew", new object[] {
-                        creationDate}, callback, asyncState);
+        public System.IAsyncResult BeginProject_RetrieveCustomProperties(int artifactTypeId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Project_RetrieveCustomProperties", new object[] {
+                        artifactTypeId}, callback, asyncState);
         }
         
         /// <remarks/>
-        public RemoteIncident[] EndIncident_RetrieveNew(System.IAsyncResult asyncResult) {
+        public RemoteProjectCustomProperty[] EndProject_RetrieveCustomProperties(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncident[])(results[0]));
+            return ((RemoteProjectCustomProperty[])(results[0]));
         }
         
         /// <remarks/>
-        public void Incident_RetrieveNewAsync(System.DateTime creationDate) {
-            this.Incident_RetrieveNewAsync(creationDate, null);
+        public void Project_RetrieveCustomPropertiesAsync(int artifactTypeId) {
+            this.Project_RetrieveCustomPropertiesAsync(artifactTypeId, null);
         }
         
         /// <remarks/>
-        public void Incident_RetrieveNewAsync(System.DateTime creationDate, object userState) {
-            if ((this.Incident_RetrieveNewOperationCompleted == null)) {
-                this.Incident_RetrieveNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_RetrieveNewOperationCompleted);
+        public void Project_RetrieveCustomPropertiesAsync(int artifactTypeId, object userState) {
+            if ((this.Project_RetrieveCustomPropertiesOperationCompleted == null)) {
+                this.Project_RetrieveCustomPropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProject_RetrieveCustomPropertiesOperationCompleted);
             }
-            this.InvokeAsync("Incident_RetrieveNew", new object[] {
-                        creationDate}, this.Incident_RetrieveNewOperationCompleted, userState);
+            this.InvokeAsync("Project_RetrieveCustomProperties", new object[] {
+                        artifactTypeId}, this.Project_RetrieveCustomPropertiesOperationCompleted, userState);
         }
         
-        private void OnIncident_RetrieveNewOperationCompleted(object arg) {
-            if ((this.Incident_RetrieveNewCompleted != null)) {
+        private void OnProject_RetrieveCustomPropertiesOperationCompleted(object arg) {
+            if ((this.Project_RetrieveCustomPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_RetrieveNewCompleted(this, new Incident_RetrieveNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Project_RetrieveCustomPropertiesCompleted(this, new Project_RetrieveCustomPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_RetrieveResolutions", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentResolution[] Incident_RetrieveResolutions(int incidentId) {
-            object[] results = this.Invoke("Incident_RetrieveResolutions", new object[] {
-                        incidentId});
-            return ((RemoteIncidentResolution[])(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_RetrieveResolutions(int incidentId, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_RetrieveResolutions", new object[] {
-                        incidentId}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncidentResolution[] EndIncident_RetrieveResolutions(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncidentResolution[])(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_RetrieveResolutionsAsync(int incidentId) {
-            this.Incident_RetrieveResolutionsAsync(incidentId, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_RetrieveResolutionsAsync(int incidentId, object userState) {
-            if ((this.Incident_RetrieveResolutionsOperationCompleted == null)) {
-                this.Incident_RetrieveResolutionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_RetrieveResolutionsOperationCompleted);
-            }
-            this.InvokeAsync("Incident_RetrieveResolutions", new object[] {
-                        incidentId}, this.Incident_RetrieveResolutionsOperationCompleted, userState);
-        }
-        
-        private void OnIncident_RetrieveResolutionsOperationCompleted(object arg) {
-            if ((this.Incident_RetrieveResolutionsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_RetrieveResolutionsCompleted(this, new Incident_RetrieveResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_AddResolutions", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentResolution[] Incident_AddResolutions(RemoteIncidentResolution[] remoteIncidentResolutions) {
-            object[] results = this.Invoke("Incident_AddResolutions", new object[] {
-                        remoteIncidentResolutions});
-            return ((RemoteIncidentResolution[])(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_AddResolutions(RemoteIncidentResolution[] remoteIncidentResolutions, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_AddResolutions", new object[] {
-                        remoteIncidentResolutions}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncidentResolution[] EndIncident_AddResolutions(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncidentResolution[])(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_AddResolutionsAsync(RemoteIncidentResolution[] remoteIncidentResolutions) {
-            this.Incident_AddResolutionsAsync(remoteIncidentResolutions, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_AddResolutionsAsync(RemoteIncidentResolution[] remoteIncidentResolutions, object userState) {
-            if ((this.Incident_AddResolutionsOperationCompleted == null)) {
-                this.Incident_AddResolutionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_AddResolutionsOperationCompleted);
-            }
-            this.InvokeAsync("Incident_AddResolutions", new object[] {
-                        remoteIncidentResolutions}, this.Incident_AddResolutionsOperationCompleted, userState);
-        }
-        
-        private void OnIncident_AddResolutionsOperationCompleted(object arg) {
-            if ((this.Incident_AddResolutionsCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_AddResolutionsCompleted(this, new Incident_AddResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_RetrieveById", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncident Incident_RetrieveById(int incidentId) {
-            object[] results = this.Invoke("Incident_RetrieveById", new object[] {
-                        incidentId});
-            return ((RemoteIncident)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_RetrieveById(int incidentId, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_RetrieveById", new object[] {
-                        incidentId}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncident EndIncident_RetrieveById(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncident)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_RetrieveByIdAsync(int incidentId) {
-            this.Incident_RetrieveByIdAsync(incidentId, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_RetrieveByIdAsync(int incidentId, object userState) {
-            if ((this.Incident_RetrieveByIdOperationCompleted == null)) {
-                this.Incident_RetrieveByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_RetrieveByIdOperationCompleted);
-            }
-            this.InvokeAsync("Incident_RetrieveById", new object[] {
-                        incidentId}, this.Incident_RetrieveByIdOperationCompleted, userState);
-        }
-        
-        private void OnIncident_RetrieveByIdOperationCompleted(object arg) {
-            if ((this.Incident_RetrieveByIdCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_RetrieveByIdCompleted(this, new Incident_RetrieveByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_Update", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void Incident_Update(RemoteIncident remoteIncident) {
-            this.Invoke("Incident_Update", new object[] {
-                        remoteIncident});
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_Update(RemoteIncident remoteIncident, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_Update", new object[] {
-                        remoteIncident}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public void EndIncident_Update(System.IAsyncResult asyncResult) {
-            this.EndInvoke(asyncResult);
-        }
-        
-        /// <remarks/>
-        public void Incident_UpdateAsync(RemoteIncident remoteIncident) {
-            this.Incident_UpdateAsync(remoteIncident, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_UpdateAsync(RemoteIncident remoteIncident, object userState) {
-            if ((this.Incident_UpdateOperationCompleted == null)) {
-                this.Incident_UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_UpdateOperationCompleted);
-            }
-            this.InvokeAsync("Incident_Update", new object[] {
-                        remoteIncident}, this.Incident_UpdateOperationCompleted, userState);
-        }
-        
-        private void OnIncident_UpdateOperationCompleted(object arg) {
-            if ((this.Incident_UpdateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_Create", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncident Incident_Create(RemoteIncident remoteIncident) {
-            object[] results = this.Invoke("Incident_Create", new object[] {
-                        remoteIncident});
-            return ((RemoteIncident)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_Create(RemoteIncident remoteIncident, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_Create", new object[] {
-                        remoteIncident}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncident EndIncident_Create(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncident)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_CreateAsync(RemoteIncident remoteIncident) {
-            this.Incident_CreateAsync(remoteIncident, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_CreateAsync(RemoteIncident remoteIncident, object userState) {
-            if ((this.Incident_CreateOperationCompleted == null)) {
-                this.Incident_CreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_CreateOperationCompleted);
-            }
-            this.InvokeAsync("Incident_Create", new object[] {
-                        remoteIncident}, this.Incident_CreateOperationCompleted, userState);
-        }
-        
-        private void OnIncident_CreateOperationCompleted(object arg) {
-            if ((this.Incident_CreateCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_CreateCompleted(this, new Incident_CreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_AddSeverity", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentSeverity Incident_AddSeverity(RemoteIncidentSeverity remoteIncidentSeverity) {
-            object[] results = this.Invoke("Incident_AddSeverity", new object[] {
-                        remoteIncidentSeverity});
-            return ((RemoteIncidentSeverity)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_AddSeverity(RemoteIncidentSeverity remoteIncidentSeverity, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_AddSeverity", new object[] {
-                        remoteIncidentSeverity}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncidentSeverity EndIncident_AddSeverity(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncidentSeverity)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_AddSeverityAsync(RemoteIncidentSeverity remoteIncidentSeverity) {
-            this.Incident_AddSeverityAsync(remoteIncidentSeverity, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_AddSeverityAsync(RemoteIncidentSeverity remoteIncidentSeverity, object userState) {
-            if ((this.Incident_AddSeverityOperationCompleted == null)) {
-                this.Incident_AddSeverityOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_AddSeverityOperationCompleted);
-            }
-            this.InvokeAsync("Incident_AddSeverity", new object[] {
-                        remoteIncidentSeverity}, this.Incident_AddSeverityOperationCompleted, userState);
-        }
-        
-        private void OnIncident_AddSeverityOperationCompleted(object arg) {
-            if ((this.Incident_AddSeverityCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_AddSeverityCompleted(this, new Incident_AddSeverityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_AddType", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentType Incident_AddType(RemoteIncidentType remoteIncidentType) {
-            object[] results = this.Invoke("Incident_AddType", new object[] {
-                        remoteIncidentType});
-            return ((RemoteIncidentType)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_AddType(RemoteIncidentType remoteIncidentType, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_AddType", new object[] {
-                        remoteIncidentType}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncidentType EndIncident_AddType(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncidentType)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_AddTypeAsync(RemoteIncidentType remoteIncidentType) {
-            this.Incident_AddTypeAsync(remoteIncidentType, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_AddTypeAsync(RemoteIncidentType remoteIncidentType, object userState) {
-            if ((this.Incident_AddTypeOperationCompleted == null)) {
-                this.Incident_AddTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_AddTypeOperationCompleted);
-            }
-            this.InvokeAsync("Incident_AddType", new object[] {
-                        remoteIncidentType}, this.Incident_AddTypeOperationCompleted, userState);
-        }
-        
-        private void OnIncident_AddTypeOperationCompleted(object arg) {
-            if ((this.Incident_AddTypeCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_AddTypeCompleted(this, new Incident_AddTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_AddStatus", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentStatus Incident_AddStatus(RemoteIncidentStatus remoteIncidentStatus) {
-            object[] results = this.Invoke("Incident_AddStatus", new object[] {
-                        remoteIncidentStatus});
-            return ((RemoteIncidentStatus)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginIncident_AddStatus(RemoteIncidentStatus remoteIncidentStatus, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("Incident_AddStatus", new object[] {
-                        remoteIncidentStatus}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public RemoteIncidentStatus EndIncident_AddStatus(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((RemoteIncidentStatus)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void Incident_AddStatusAsync(RemoteIncidentStatus remoteIncidentStatus) {
-            this.Incident_AddStatusAsync(remoteIncidentStatus, null);
-        }
-        
-        /// <remarks/>
-        public void Incident_AddStatusAsync(RemoteIncidentStatus remoteIncidentStatus, object userState) {
-            if ((this.Incident_AddStatusOperationCompleted == null)) {
-                this.Incident_AddStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIncident_AddStatusOperationCompleted);
-            }
-            this.InvokeAsync("Incident_AddStatus", new object[] {
-                        remoteIncidentStatus}, this.Incident_AddStatusOperationCompleted, userState);
-        }
-        
-        private void OnIncident_AddStatusOperationCompleted(object arg) {
-            if ((this.Incident_AddStatusCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Incident_AddStatusCompleted(this, new Incident_AddStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/ElsaLix/Services/v2.2/Incident_AddPriority", RequestNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", ResponseNamespace="http://www.branonor.com/ElsaLix/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public RemoteIncidentPriority Incident_AddPriority(RemoteIncidentPriority remoteIncidentPriority) {
-            object[] results = this.Invoke("Incident_AddPriority", new object[] {
-                        remoteIncidentPriority});
-            return ((RemoteIncidentPriority)(results[0]));
         }
     }
 }
-
-#pragma warning restore 1591
