@@ -1,7 +1,7 @@
 namespace IBM.Rational.ReqPro7
 {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class __Application_SinkHelper : IBM.Rational.ReqPro7.__Application
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace IBM.Rational.ReqPro7
 {
   [ComImport()]
   [Guid("A23C38B3-13C5-4509-95C9-77DD7B6C171C")]
-  [TypeLibType((short) 16)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComConversionLoss]
   public interface Application___v0
   {
@@ -21,7 +21,7 @@ namespace IBM.Rational.ReqPro7
     object CompareVersionNumber([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sNumber1, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sNumber2);
 
     [DispId(1745027117)]
-    object WordUtility { [DispId(1745027117), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+    object WordUtility { [DispId(1745027117), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
     [DispId(1610809393)]
     [return: MarshalAs(UnmanagedType.Struct)]
@@ -29,7 +29,7 @@ namespace IBM.Rational.ReqPro7
 
     [DispId(1610809394)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     Project RsLogin([In, MarshalAs(UnmanagedType.BStr)] string sCallerID, [In, MarshalAs(UnmanagedType.BStr)] string sDataStorePath, [In, MarshalAs(UnmanagedType.BStr)] string sProjectName, [In, MarshalAs(UnmanagedType.BStr)] string sUID, [In, MarshalAs(UnmanagedType.BStr)] string sPWD, [In] bool bAutoCreate, [In] bool bNoGui, [In, MarshalAs(UnmanagedType.BStr)] string sExtraData);
 
     /// <summary>
@@ -55,19 +55,19 @@ namespace IBM.Rational.ReqPro7
     /// value get ClassName.
     /// </summary>
     [DispId(0)]
-    string ClassName { [DispId(0), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    string ClassName { [DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
     [DispId(1745027115)]
-    string ClassVersion { [DispId(1745027115), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    string ClassVersion { [DispId(1745027115), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
     [DispId(1745027114)]
-    string ClassDescription { [DispId(1745027114), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    string ClassDescription { [DispId(1745027114), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
     [DispId(1745027113)]
-    int ClassID { [DispId(1745027113), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] get; }
+    int ClassID { [DispId(1745027113), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
     [DispId(1745027112)]
-    GUI GUI { [DispId(1745027112), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    GUI GUI { [DispId(1745027112), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
     [DispId(1745027111)]
     ServerInformation ServerInformation { [DispId(1745027111), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -124,7 +124,7 @@ namespace IBM.Rational.ReqPro7
     CustomType get_CustomType([In, MarshalAs(UnmanagedType.Struct)] object vCustomTypeLookupValue, [In] enumCustomTypeLookups eCustomLookupType = enumCustomTypeLookups.eCustomTypeLookup_ProgID);
 
     [DispId(1745027096)]
-    enumApplicationFlags Flags { [DispId(1745027096), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [TypeLibFunc((short) 64), DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)] set; }
+    enumApplicationFlags Flags { [DispId(1745027096), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)] set; }
 
     [DispId(1745027094)]
     [return: MarshalAs(UnmanagedType.BStr)]
@@ -163,12 +163,12 @@ namespace IBM.Rational.ReqPro7
     void PublishAction([In] enumEventTypes eEventType, [In] enumInterfaceIdentifiers eObjectType, [In, MarshalAs(UnmanagedType.BStr)] string sGUID, [In, MarshalAs(UnmanagedType.Struct)] object vEventData, [In] enumEventDataTypes eEventDataType, [In] enumEventSubTypes eEventSubType);
 
     [DispId(1745027087)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
     object get_ReqProGUIApplication();
 
     [DispId(1745027087)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void set_ReqProGUIApplication([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object p0);
 
     [DispId(1745027085)]
@@ -181,10 +181,10 @@ namespace IBM.Rational.ReqPro7
     void ExtendedHelp([In, MarshalAs(UnmanagedType.BStr)] string sProduct, [In, MarshalAs(UnmanagedType.BStr)] string sSubTool, [In, MarshalAs(UnmanagedType.BStr)] string sItem, [In, MarshalAs(UnmanagedType.BStr)] string sOperation, [In, MarshalAs(UnmanagedType.BStr)] string sQuery);
 
     [DispId(1745027072)]
-    string Credits { [DispId(1745027072), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    string Credits { [DispId(1745027072), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
     [DispId(1610809416)]
-    [TypeLibFunc((short) 64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void CreditsSpoken();
 
     [DispId(1610809441)]
@@ -194,7 +194,7 @@ namespace IBM.Rational.ReqPro7
 
   [ComImport()]
   [Guid("DFFCEC94-8C88-4DEA-B012-B65A8394CF7D")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   public class AttrClass : _Attr, Attr
   {
     [DispId(1610809397)]
@@ -221,7 +221,7 @@ namespace IBM.Rational.ReqPro7
 
   [ComImport()]
   [Guid("3B4B4FA0-66E3-47F3-BF96-7FDC3083EBC7")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   public class AttrValueClass : _AttrValue, AttrValue
   {
     [DispId(1610809394)]

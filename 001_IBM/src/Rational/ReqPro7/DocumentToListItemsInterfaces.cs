@@ -7,12 +7,11 @@ namespace IBM.Rational.ReqPro7
     /// Every interface here is imported as a dual COM interface, so the declaration order of its
     /// members fixes the vtable slot each call goes through. Inserting, removing or reordering a
     /// member shifts every later slot and sends calls to the wrong native method, even though the
-    /// dispatch ids stay the same. TypeLibType 4304 combines the hidden, dual, non-extensible and
-    /// dispatchable flags.
+    /// dispatch ids stay the same.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("494404F5-1126-4A83-B32E-8F39B2F67900")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Document
     {
         
@@ -43,11 +42,11 @@ namespace IBM.Rational.ReqPro7
         IBM.Rational.ReqPro7.Revision get_Revision([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object vRevLookupValue, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(enumRevisionLookups.eRevLookup_RevNumber)] enumRevisionLookups eRevLookupType);
 
         /// <summary>
-        /// TypeLibFunc 64 marks the member hidden in the type library. It stays callable through
+        /// FHidden marks the member hidden in the type library. It stays callable through
         /// this interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6803001E)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         IBM.Rational.ReqPro7.RoseItem get_RoseItem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] object vRoseItemLookupValue, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(enumRelatedValueLookups.eRelatedValueLookup_Key)] enumRelatedValueLookups eRelatedValueLookupType);
@@ -76,7 +75,7 @@ namespace IBM.Rational.ReqPro7
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AC7A3689-C57A-44DA-9B8C-9571768C5986")]
     public interface _Documents : System.Collections.IEnumerable
     {
@@ -142,7 +141,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -182,7 +181,7 @@ namespace IBM.Rational.ReqPro7
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E48829C1-3D7E-4527-811A-4FC908214F08")]
     [System.Reflection.DefaultMemberAttribute("ClassName")]
     public interface _EMail
@@ -194,7 +193,7 @@ namespace IBM.Rational.ReqPro7
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A579209A-F9E7-47D2-BAB9-99AA925A1517")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Errors
     {
         /// <summary>
@@ -210,7 +209,7 @@ namespace IBM.Rational.ReqPro7
         /// hidden property.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030001)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool get_ShowCallStack();
 
@@ -219,14 +218,14 @@ namespace IBM.Rational.ReqPro7
         /// variable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x68030001)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void set_ShowCallStack([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1DA5BE77-0493-4D69-9325-72C68B9813D2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("ClassName")]
     public interface _GUI
     {
@@ -235,7 +234,7 @@ namespace IBM.Rational.ReqPro7
         /// late-bind it. The last three arguments are optional. The GUI lookup reuses the same enum
         /// type as the object lookup.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000A)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -246,7 +245,7 @@ namespace IBM.Rational.ReqPro7
         /// project reference, may be replaced on return. Callers must pass variables, not
         /// constants, and should re-read them after the call.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000B)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
@@ -254,7 +253,7 @@ namespace IBM.Rational.ReqPro7
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D15D6335-5A1E-4541-85AC-5F1A7B8FB4B7")]
     public interface _Group
     {
@@ -344,7 +343,7 @@ namespace IBM.Rational.ReqPro7
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A971DAFF-664F-48CF-9E1B-B9173560BDE9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Groups : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispIdAttribute(0x60030011)]
@@ -375,13 +374,13 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("33397866-96AD-4695-9A04-A39D69FCC3A2")]
     [System.Reflection.DefaultMemberAttribute("ClassName")]
     public interface _ListItem
@@ -396,7 +395,7 @@ namespace IBM.Rational.ReqPro7
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9894EED8-B8E8-423E-803A-36C1D3FCCD41")]
     public interface _ListItemValue
     {
@@ -410,7 +409,7 @@ namespace IBM.Rational.ReqPro7
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0CFA30B0-D447-47E5-87C2-35C19C3680B4")]
     public interface _ListItemValues : System.Collections.IEnumerable
     {
@@ -419,7 +418,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -431,13 +430,13 @@ namespace IBM.Rational.ReqPro7
         /// Sweep is hidden in the type library but stays callable through this interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030011)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Sweep();
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("A952E9D7-8C9C-4210-83E5-960AA3AF04E6")]
     public interface _ListItems : System.Collections.IEnumerable
     {
@@ -472,7 +471,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
     }

@@ -10,21 +10,21 @@ namespace IBM.Rational.ReqPro7
     /// The members are declared in the same slot order as the COM vtable; reordering, inserting or
     /// removing one shifts the slots and sends calls to the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10), Guid("ACB9034C-D392-4E5A-9CDE-09731B6A91B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("ACB9034C-D392-4E5A-9CDE-09731B6A91B9")]
     public interface Document___v0
     {
         /// <summary>
-        /// TypeLibFunc 0x40 marks hidden members, which stay callable but are left out of normal
+        /// FHidden marks hidden members, which stay callable but are left out of normal
         /// browsing; that flag appears again on several members below.
         /// </summary>
         [DispId(0)]
-        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x68030044)]
-        string ClassVersion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030044), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassVersion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030044), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x68030043)]
-        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x68030043)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030043)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x68030042)]
-        int ClassID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030042), TypeLibFunc((short) 0x40)] get; }
+        int ClassID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030042), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         /// <summary>
         /// IndexerName gives this indexer the name IsPermitted, so it is reached as
         /// document[permission] in C# and as IsPermitted from other languages.
@@ -64,7 +64,7 @@ namespace IBM.Rational.ReqPro7
         [DispId(0x68030037)]
         string FileFlags { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030037)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x68030036)]
-        int FileVersion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030036), TypeLibFunc((short) 0x40)] get; }
+        int FileVersion { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030036), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x68030035)]
         string VersionNumber
         {
@@ -113,9 +113,9 @@ namespace IBM.Rational.ReqPro7
         [DispId(0x68030027)]
         bool IsModified { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030027)] get; }
         [DispId(0x68030026)]
-        bool IsOffline { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030026), TypeLibFunc((short) 0x40)] get; }
+        bool IsOffline { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030026), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x68030025)]
-        bool OfflineFullPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030025), TypeLibFunc((short) 0x40)] get; }
+        bool OfflineFullPath { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030025), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x68030024)]
         Application Application { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030024)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x68030023)]
@@ -130,8 +130,8 @@ namespace IBM.Rational.ReqPro7
         [return: MarshalAs(UnmanagedType.Interface)]
         Revision get_Revision([In, MarshalAs(UnmanagedType.Struct)] object vRevLookupValue, [In] enumRevisionLookups eRevLookupType = enumRevisionLookups.eRevLookup_RevNumber);
         [DispId(0x68030020)]
-        RoseItems RoseItems { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x68030020)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e), TypeLibFunc((short) 0x40)]
+        RoseItems RoseItems { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030020)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RoseItem get_RoseItem([In, MarshalAs(UnmanagedType.Struct)] object vRoseItemLookupValue, [In] enumRelatedValueLookups eRelatedValueLookupType = enumRelatedValueLookups.eRelatedValueLookup_Key);
         /// <summary>
@@ -180,7 +180,7 @@ namespace IBM.Rational.ReqPro7
     /// <summary>
     /// Collection object allowing iteration over and access to Document objects.
     /// </summary>
-    [ComImport, Guid("AC48BA54-3BD7-4120-98CF-CAE7B80BBB50"), ClassInterface((short) 0)]
+    [ComImport, Guid("AC48BA54-3BD7-4120-98CF-CAE7B80BBB50"), ClassInterface(ClassInterfaceType.None)]
     public class DocumentsClass : _Documents, Documents, IEnumerable
     {
         /// <summary>
@@ -228,7 +228,7 @@ namespace IBM.Rational.ReqPro7
         /// custom marshaler turns the returned IEnumVARIANT into a .NET IEnumerator, and removing
         /// it leaves the call unable to marshal.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
              MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();

@@ -15,20 +15,20 @@ namespace IBM.Rational.ReqPro7
     public interface Documents___v0 : IEnumerable
     {
         /// <summary>
-        /// TypeLibFunc 0x40 is the FHidden flag, which hides this member from object browsers. It
+        /// The FHidden flag hides this member from object browsers. It
         /// can still be called.
         /// </summary>
         [DispId(0x68030018)]
-        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030018), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030018), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x68030017)]
-        string ClassVersion { [DispId(0x68030017), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassVersion { [DispId(0x68030017), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x68030016)]
-        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030016), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x68030015)]
-        int ClassID { [TypeLibFunc((short) 0x40), DispId(0x68030015), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int ClassID { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030015), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(0x68030014)]
         IBM.Rational.ReqPro7.Application Application { [DispId(0x68030014), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -98,7 +98,7 @@ namespace IBM.Rational.ReqPro7
         /// IEnumerator so foreach works. The assembly string must resolve exactly, or the call
         /// fails at run time.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
         [DispId(0x60030019), MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,14 +151,14 @@ namespace IBM.Rational.ReqPro7
         /// eGUILookupType are read together, like the first lookup pair. The result is returned as
         /// an IDispatch object.
         /// </summary>
-        [DispId(0x6003000a), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(0x6003000a), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object DisplayGUI([MarshalAs(UnmanagedType.Interface), In] IBM.Rational.ReqPro7.Project oProject, [MarshalAs(UnmanagedType.Struct), In] object vREIObjectLookupValue, [In] enumREIObjectLookups eREIObjectLookupType, [In] enumDisplayModes eDisplayMode, [In] enumDisplayTypes eDisplayType, [MarshalAs(UnmanagedType.Struct), Optional, In] object vGUILookupValue, [Optional, In] enumREIObjectLookups eGUILookupType, [MarshalAs(UnmanagedType.Struct), Optional, In] object vData);
 
         /// <summary>
         /// Every argument is passed by ref, so the server may change any of them. Callers must pass
         /// variables, even for the optional vData.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.IDispatch)] [TypeLibFunc((short) 0x40), DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)] [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object Display([MarshalAs(UnmanagedType.Interface), In, Out] ref IBM.Rational.ReqPro7.Project oProject, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vREIObjectLookupValue, [In, Out] ref enumREIObjectLookups eREIObjectLookupType, [In, Out] ref enumDisplayModes eDisplayMode, [In, Out] ref enumDisplayTypes eDisplayType, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object vData);
     }
 
@@ -176,10 +176,10 @@ namespace IBM.Rational.ReqPro7
         /// ShowCallStack is a get/set pair on DispId 0x68030001. The setter takes a ref bool, as
         /// with CurrentPosition.
         /// </summary>
-        [DispId(0x68030001), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030001), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_ShowCallStack();
 
-        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void set_ShowCallStack([In, Out] ref bool p0);
     }
 
@@ -246,14 +246,14 @@ namespace IBM.Rational.ReqPro7
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030015)]
         public virtual extern void Delete([MarshalAs(UnmanagedType.Struct), In] object vValue, [In] enumGroupLookups eGroupLookups = enumGroupLookups.eGroupLookups_Key);
 
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }
 
     [ComImport, Guid("64EB52F9-0B2E-461B-911D-E6A3B2882885"), ClassInterface(ClassInterfaceType.None)]
     public class ListItemValuesClass : _ListItemValues, ListItemValues, IEnumerable
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
 
         /// <summary>
@@ -264,9 +264,9 @@ namespace IBM.Rational.ReqPro7
         public virtual extern void Revert([In, Out, Optional, DefaultParameterValue(false)] ref bool bRevertAll);
 
         /// <summary>
-        /// Sweep is hidden from browsers through TypeLibFunc 0x40, but it can still be called.
+        /// Sweep is hidden from browsers through FHidden, but it can still be called.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60030011)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030011)]
         public virtual extern void Sweep();
     }
 

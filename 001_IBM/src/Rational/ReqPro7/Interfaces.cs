@@ -124,7 +124,7 @@ namespace IBM.Rational.ReqPro7
         void Save();
         [DispId(0x6003001F)]
         void Revert([In] bool bRevertAll = false);
-        [TypeLibFunc((short) 0x40), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0)]
@@ -135,7 +135,7 @@ namespace IBM.Rational.ReqPro7
         View Add([In, MarshalAs(UnmanagedType.BStr)] string sName, [In] enumViewTypes eViewType, [In, MarshalAs(UnmanagedType.BStr)] string sPrimaryQueryString, [In] enumQueryFormats ePrimaryQueryStringFormat, [Optional, MarshalAs(UnmanagedType.BStr), In, DefaultParameterValue("")] string sSecondaryQueryString, [In, Optional] enumQueryFormats eSecondaryQueryStringFormat, [MarshalAs(UnmanagedType.BStr), In, Out, DefaultParameterValue(""), Optional] ref string sPropertyString, [MarshalAs(UnmanagedType.BStr), In, Out, DefaultParameterValue(""), Optional] ref string sDescription, [Optional, MarshalAs(UnmanagedType.BStr), In, Out, DefaultParameterValue("")] ref string sVersionReason, [In, Out, Optional, DefaultParameterValue(enumViewVisibility.eViewVis_ProjectWide)] ref enumViewVisibility eViewVisibility);
         [DispId(0x60030021)]
         void Delete([In, MarshalAs(UnmanagedType.Struct)] object vViewLookupValue, [In] enumViewLookups eViewLookupType = enumViewLookups.eViewLookup_Key);
-        [TypeLibFunc((short) 0x40), DispId(0x6003002D)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003002D)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object Insert([In, MarshalAs(UnmanagedType.Interface)] View oView);
     }
@@ -161,7 +161,7 @@ namespace IBM.Rational.ReqPro7
         string GetHierarchyPathName();
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetHierarchyKeys();
-        [TypeLibFunc((short) 0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object KeyList([In] enumElementTypes eType);
         void Refresh([In] enumPackageWeights eWeight = (enumPackageWeights) (-1), [In] bool bRefreshAll = false);

@@ -53,7 +53,7 @@ namespace IBM.Rational.ReqPro7
         /// items. Changing the DispId or the marshaler would stop enumeration.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler," +
             " CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -236,7 +236,7 @@ namespace IBM.Rational.ReqPro7
         extern object _iPackage.GetHierarchyKeys();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         extern object _iPackage.KeyList([In] enumElementTypes eType);
         
@@ -292,7 +292,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler," +
             " CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -303,7 +303,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809364)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Permission Add(            [In] int lPermissionID, 
                                                                          [In] enumPermissions ePermissions);

@@ -9,7 +9,7 @@ namespace IBM.Rational.ReqPro7
     /// Vtable order follows the type library, so members must not be reordered, inserted or removed
     /// without breaking calls through this interface.
     /// </summary>
-    [ComImport, Guid("EBD9B96F-7C85-4DFB-AD64-B4272B5E447E"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("EBD9B96F-7C85-4DFB-AD64-B4272B5E447E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Package
     {
         [DispId(0x6003006b)]
@@ -56,14 +56,14 @@ namespace IBM.Rational.ReqPro7
         void Refresh([In] enumPackageWeights eWeight = (enumPackageWeights) (-1), [In] bool bRefreshAll = false);
     }
 
-    [ComImport, DefaultMember("ClassName"), Guid("0F14A780-F995-4620-A6BE-F3DFAB605B8C"), TypeLibType((short) 0x10d0)]
+    [ComImport, DefaultMember("ClassName"), Guid("0F14A780-F995-4620-A6BE-F3DFAB605B8C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Permission
     {
         [DispId(0x6003001a)]
         void Revert();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("1AA5490C-B92A-41C6-9E26-36E9D59285FB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1AA5490C-B92A-41C6-9E26-36E9D59285FB")]
     public interface _Permissions : IEnumerable
     {
         [DispId(0x60030013)]
@@ -72,10 +72,10 @@ namespace IBM.Rational.ReqPro7
         /// The override hides IEnumerable.GetEnumerator with the COM-dispatched version, so the two
         /// must keep the same signature.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
-        [DispId(0x60030014), TypeLibFunc((short) 0x40)]
+        [DispId(0x60030014), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Permission Add([In] int lPermissionID, [In] enumPermissions ePermissions);
     }

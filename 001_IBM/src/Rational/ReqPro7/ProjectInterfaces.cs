@@ -13,7 +13,7 @@ namespace IBM.Rational.ReqPro7
     [ComImport]
     [ComConversionLoss]
     [Guid("926CE2F3-06CE-4623-9B2B-030D10998908")]
-    [TypeLibType((short) 0x10c0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Project
     {
         [DispId(0x60030097), MethodImpl(MethodImplOptions.InternalCall)]
@@ -39,10 +39,10 @@ namespace IBM.Rational.ReqPro7
         [DispId(0x6803008c), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         User get_User([MarshalAs(UnmanagedType.Struct), In] object vUserLookupValue, [In] enumUserLookups eUserLookupType = enumUserLookups.eUserLookups_Key);
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(0x6803008a), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40)]
+        [DispId(0x6803008a), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object get_QueryEngine([MarshalAs(UnmanagedType.Struct), Optional, In] object vValue);
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [DispId(0x68030088), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030088), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         object get_DataServices([MarshalAs(UnmanagedType.Struct), Optional, In] object vValue);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x68030087), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
@@ -75,7 +75,7 @@ namespace IBM.Rational.ReqPro7
         RelatedProjectContext get_RelatedProjectContext([MarshalAs(UnmanagedType.Struct), In] object vRelatedProjContextLookupValue, [In] enumRelatedProjectLookups eRelatedProjContectLookupType = enumRelatedProjectLookups.eRelProjLookup_ExtKey);
         [DispId(0x68030072), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         bool get_IsPermitted([In] enumPermissions ePermission);
-        [DispId(0x6803006f), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40)]
+        [DispId(0x6803006f), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         enumPermissions get_PermissionsForAttrType([In] int lReqTypeKey, [In] int lAttrKey);
         [DispId(0x6803006e), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         enumPermissions get_PermissionsForAttr([In] int lReqTypeKey, [In] int lAttrKey);
@@ -106,7 +106,7 @@ namespace IBM.Rational.ReqPro7
         [DispId(0x600300a1), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object QueryFetch([In] enumQueryBaseTypes eQueryBaseType, [In] enumQueryFormats eQueryFormat, [In, MarshalAs(UnmanagedType.BStr)] string sQueryString, [MarshalAs(UnmanagedType.IDispatch), In, Out, Optional] ref object oQueryDef);
-        [DispId(0x600300a3), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x600300a3), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void DeleteRequirement([In, MarshalAs(UnmanagedType.Struct)] object vReqLookupValue, [In] enumRequirementLookups eReqLookupType = enumRequirementLookups.eReqLookup_Key);
         /// <summary>
         /// The new-parent value is read using vNewParentLookupType, and only matters for the delete
@@ -201,7 +201,7 @@ namespace IBM.Rational.ReqPro7
     /// with new so it carries the COM DispId and marshaler.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10c0), Guid("1D92D7FD-E45E-4AA6-9942-ECEBF5D9340E")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("1D92D7FD-E45E-4AA6-9942-ECEBF5D9340E")]
     public interface _Projects : IEnumerable
     {
         [DispId(0x6003000c), MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,7 +216,7 @@ namespace IBM.Rational.ReqPro7
         /// items. The assembly reference is fixed to the 2.0 framework build of CustomMarshalers.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
         /// <summary>
         /// The default lookup is by sequence key, so a plain number picks a project by that key and

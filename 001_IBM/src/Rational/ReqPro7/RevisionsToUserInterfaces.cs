@@ -8,7 +8,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("EF40C65C-BFAC-4170-BB8D-E42812388AFD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Revisions : System.Collections.IEnumerable {
         
         /// <summary>
@@ -18,7 +18,7 @@ namespace IBM.Rational.ReqPro7 {
             "omMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -27,7 +27,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A478A82B-6DB3-4168-8C1D-5CE34C677132")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _RootPackage {
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3B5F5806-5A20-401C-8006-68BADB629846")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _RoseItem {
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace IBM.Rational.ReqPro7 {
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         string get_CtlUnitFile();
         
@@ -179,7 +179,7 @@ namespace IBM.Rational.ReqPro7 {
         /// CtlUnitFile property
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         void set_CtlUnitFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
         
@@ -187,7 +187,7 @@ namespace IBM.Rational.ReqPro7 {
         /// Revert method
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809374)]
         void Revert();
         
@@ -195,7 +195,7 @@ namespace IBM.Rational.ReqPro7 {
         /// Save method
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809375)]
         void Save();
     }
@@ -205,7 +205,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D92AF08E-C22F-4B1D-8D64-2D2B5084A303")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _RoseItems : System.Collections.IEnumerable {
         
         /// <summary>
@@ -214,7 +214,7 @@ namespace IBM.Rational.ReqPro7 {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         new System.Collections.IEnumerator GetEnumerator();
         
@@ -222,7 +222,7 @@ namespace IBM.Rational.ReqPro7 {
         /// Revert method
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809356)]
         void Revert();
         
@@ -230,7 +230,7 @@ namespace IBM.Rational.ReqPro7 {
         /// Save method
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809357)]
         void Save();
         
@@ -239,7 +239,7 @@ namespace IBM.Rational.ReqPro7 {
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
         RoseItem Add([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [MarshalAs(UnmanagedType.BStr)] ref string sCtlUnitFile, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [MarshalAs(UnmanagedType.BStr)] ref string sItemKey, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lItemType);
         
@@ -247,7 +247,7 @@ namespace IBM.Rational.ReqPro7 {
         /// Delete method
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
         void Delete([System.Runtime.InteropServices.In()] [MarshalAs(UnmanagedType.Struct)] object vRoseItemLookupValue, [System.Runtime.InteropServices.In()] enumRelatedValueLookups eRoseItemLookupType = enumRelatedValueLookups.eRelatedValueLookup_Key);
     }
@@ -257,7 +257,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("17E33EF3-3CD5-46E9-8BD3-535E8C254921")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ServerInformation {
         
         /// <summary>
@@ -498,7 +498,7 @@ namespace IBM.Rational.ReqPro7 {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B2FB4816-29D0-4F70-8ADD-FAF6E1CE7D46")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _User {
         
         /// <summary>

@@ -7,17 +7,17 @@ namespace IBM.Rational.ReqPro7
     /// COM interface for one saved view; members dispatch by the DispIds shown, so each DispId must
     /// stay as declared or calls reach the wrong member.
     /// </summary>
-    [ComImport, Guid("E1CB97F1-8019-4911-9E81-28F62CB0D235"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("E1CB97F1-8019-4911-9E81-28F62CB0D235"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface View
     {
         [DispId(0)]
-        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0), TypeLibFunc((short) 0x40)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6803003E)]
-        string ClassVersion { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6803003E)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassVersion { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803003E)][return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6803003D)]
-        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6803003D)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ClassDescription { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803003D)][return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x6803003C)]
-        int ClassID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803003C), TypeLibFunc((short) 0x40)] get; }
+        int ClassID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803003C), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         /// <summary>
         /// Exposed to COM as IsPermitted; the indexer takes a permission value and answers whether
         /// that one permission is granted, unlike Permissions, which returns the whole value.

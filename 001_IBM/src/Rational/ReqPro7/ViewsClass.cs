@@ -9,7 +9,7 @@ namespace IBM.Rational.ReqPro7
     /// COM class for a project's collection of views; ClassInterface 0 means no class interface is
     /// generated, so callers go through _Views or Views.
     /// </summary>
-    [ComImport, Guid("E89ABDC8-B819-4C42-AC63-34698C0998EC"), ClassInterface((short) 0)]
+    [ComImport, Guid("E89ABDC8-B819-4C42-AC63-34698C0998EC"), ClassInterface(ClassInterfaceType.None)]
     public class ViewsClass : _Views, Views, IEnumerable
     {
         /// <summary>
@@ -41,7 +41,7 @@ namespace IBM.Rational.ReqPro7
         /// DispId -4 is the standard COM enumerator slot; the custom marshaler turns the returned
         /// IEnumVARIANT into an IEnumerator so foreach works.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// Lookup value is a VARIANT whose meaning is set by eViewLookupType, which defaults to
@@ -60,7 +60,7 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         [DispId(0x60030021), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete([In, MarshalAs(UnmanagedType.Struct)] object vViewLookupValue, [In] enumViewLookups eViewLookupType = enumViewLookups.eViewLookup_Key);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)][return: MarshalAs(UnmanagedType.Struct)][DispId(0x6003002D)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.Struct)][DispId(0x6003002D)]
         public virtual extern object Insert([In, MarshalAs(UnmanagedType.Interface)] View oView);
     }
 }

@@ -12,16 +12,16 @@ namespace IBM.Rational.ReqPro7
 	public interface Views___v0 : System.Collections.IEnumerable
 	{
 		[DispId(1745027095)]
-		string ClassName { [DispId(1745027095), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		string ClassName { [DispId(1745027095), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		[DispId(1745027094)]
-		string ClassVersion { [DispId(1745027094), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		string ClassVersion { [DispId(1745027094), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		[DispId(1745027093)]
-		string ClassDescription { [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+		string ClassDescription { [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		[DispId(1745027092)]
-		int ClassID { [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)] get; }
+		int ClassID { [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
 		[DispId(1745027091)]
 		Application Application { [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -100,7 +100,7 @@ namespace IBM.Rational.ReqPro7
 		/// Dispatch id -4 is the standard COM new-enumerator slot. The custom marshaler wraps the
 		/// returned enumeration so foreach works in .NET.
 		/// </summary>
-		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)]
+		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new System.Collections.IEnumerator GetEnumerator();
 		
@@ -127,7 +127,7 @@ namespace IBM.Rational.ReqPro7
 		[DispId(1610809377), MethodImpl(MethodImplOptions.InternalCall)]
 		void Delete([In, MarshalAs(UnmanagedType.Struct)] object vViewLookupValue, [In] enumViewLookups eViewLookupType = enumViewLookups.eViewLookup_Key);
 
-		[DispId(1610809389), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)]
+		[DispId(1610809389), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object Insert([In, MarshalAs(UnmanagedType.Interface)] View oView);
 	}

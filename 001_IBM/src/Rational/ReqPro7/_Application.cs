@@ -31,7 +31,7 @@ namespace IBM.Rational.ReqPro7
         /// Hidden login entry point. Passing true for bNoGui asks the server to run without showing
         /// interface prompts.
         /// </summary>
-        [DispId(0x60030032), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)]
+        [DispId(0x60030032), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Project RsLogin([In, MarshalAs(UnmanagedType.BStr)] string sCallerID, [In, MarshalAs(UnmanagedType.BStr)] string sDataStorePath, [In, MarshalAs(UnmanagedType.BStr)] string sProjectName, [In, MarshalAs(UnmanagedType.BStr)] string sUID, [In, MarshalAs(UnmanagedType.BStr)] string sPWD, [In] bool bAutoCreate, [In] bool bNoGui, [In, MarshalAs(UnmanagedType.BStr)] string sExtraData);
 
@@ -114,11 +114,11 @@ namespace IBM.Rational.ReqPro7
         /// Late-bound handle to the GUI application, typed as IDispatch. It is hidden like the
         /// setter below, which also passes by reference.
         /// </summary>
-        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short) 0x0040)]
+        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_ReqProGUIApplication();
 
-        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc((short) 0x0040)]
+        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_ReqProGUIApplication([In, MarshalAs(UnmanagedType.IDispatch), Out] ref object p0);
 
         [DispId(0x60030042), MethodImpl(MethodImplOptions.InternalCall)]
@@ -127,7 +127,7 @@ namespace IBM.Rational.ReqPro7
         [DispId(0x60030043), MethodImpl(MethodImplOptions.InternalCall)]
         void ExtendedHelp([In, MarshalAs(UnmanagedType.BStr)] string sProduct, [In, MarshalAs(UnmanagedType.BStr)] string sSubTool, [In, MarshalAs(UnmanagedType.BStr)] string sItem, [In, MarshalAs(UnmanagedType.BStr)] string sOperation, [In, MarshalAs(UnmanagedType.BStr)] string sQuery);
 
-        [DispId(0x60030048), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x0040)]
+        [DispId(0x60030048), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CreditsSpoken();
 
         /// <summary>
