@@ -14,7 +14,7 @@ namespace IBM.Rational.ReqPro7
         /// Events arriving while no delegate is set are ignored rather than raising a null
         /// reference error inside the server's callback.
         /// </summary>
-        public void Action(IBM.Rational.ReqPro7.enumEventTypes eventType, IBM.Rational.ReqPro7.enumInterfaceIdentifiers objectType, string guid, object eventData, IBM.Rational.ReqPro7.enumEventDataTypes eventDataType, IBM.Rational.ReqPro7.enumEventSubTypes eventSubType, string extraInfo) { if (m_ActionDelegate != null) { m_ActionDelegate(eventType, objectType, guid, eventData, eventDataType, eventSubType, extraInfo); return; } }
+        public void Action(IBM.Rational.ReqPro7.enumEventTypes eventType, IBM.Rational.ReqPro7.enumInterfaceIdentifiers objectType, string guid, object eventData, IBM.Rational.ReqPro7.enumEventDataTypes eventDataType, IBM.Rational.ReqPro7.enumEventSubTypes eventSubType, string extraInfo) { if (m_ActionDelegate != null) { m_ActionDelegate(eventType, objectType, guid, eventData, eventDataType, eventSubType, extraInfo); } }
         
         internal __Application_SinkHelper() { this.m_dwCookie = 0; this.m_ActionDelegate = null; }
     }
@@ -40,11 +40,9 @@ namespace IBM.Rational.ReqPro7
                     this.Init();
                 }
                 IBM.Rational.ReqPro7.__Application_SinkHelper sinkHelper = new IBM.Rational.ReqPro7.__Application_SinkHelper();
-                int cookie = 0;
                 // Advise hands the sink to the server, which calls its Action method for each
                 // event; the cookie it returns is the only key Unadvise accepts later.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // The delegate is set after Advise, so an event the server sends in between
                 // reaches a sink whose delegate is still null and is dropped by Action's null
                 // check.
@@ -117,13 +115,10 @@ namespace IBM.Rational.ReqPro7
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            // The 16 bytes are the identifier of the outgoing event interface this provider asks
-            // the container for; FindConnectionPoint only succeeds if it matches an interface the
-            // server actually sources.
-            System.Guid interfaceId = new System.Guid(new byte[] { (byte)(100), (byte)(186), (byte)(116), (byte)(107), (byte)(113), (byte)(175), (byte)(160), (byte)(73), (byte)(184), (byte)(167), (byte)(40), (byte)(104), (byte)(14), (byte)(99), (byte)(141), (byte)(17) });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            // The identifier of the outgoing event interface this provider asks the container for;
+            // FindConnectionPoint only succeeds if the server actually sources that interface.
+            System.Guid interfaceId = typeof(IBM.Rational.ReqPro7.__Application).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
